@@ -28,12 +28,12 @@ public partial class RibbonDDIconItem : RibbonCollectionControl
     }
 
     /// <summary>
-    /// Clicking the item opens its menu, leaving the item or hovering the menu hides it.
+    /// Clicking the item opens its menu, hovering the menu keeps it and leaving the item hides it.
     /// </summary>
     protected void Page_Load(object sender, EventArgs e)
     {
         div_item.Attributes.Add("onclick", "SBRibbon.ShowMenu(this, '" + div_menu.ClientID + "')");
         div_item.Attributes.Add("onmouseout", "SBRibbon.HideMenu('" + div_menu.ClientID + "')");
-        div_menu.Attributes.Add("onmouseover", "SBRibbon.HideMenu('" + div_menu.ClientID + "')");
+        div_menu.Attributes.Add("onmouseover", "SBRibbon.KeepMenu('" + div_menu.ClientID + "')");
     }
 }

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" AutoEventWireup="true" CodeBehind="RibbonFileMenuItem.ascx.cs" Inherits="RibbonFileMenuItem" %>
+<div id="div_item" runat="server" class="rb-fileitem"><asp:LinkButton ID="LinkButton1" runat="server" OnClick="LinkButton1_Click"><asp:Image ID="Image1" runat="server" /><asp:Label ID="lb_text" runat="server" /></asp:LinkButton></div>
