@@ -99,9 +99,8 @@ public partial class RibbonColorPicker : RibbonControl
                     // Every "{ClientClick}" in the markup gets the client script; the value is
                     // inserted as-is, without encoding.
                     tmp = tmp.Replace("{ClientClick}", clientClick);
-                    // Written straight to Response, not to the writer passed in, so it lands in
-                    // the response output stream.
-                    Response.Write(tmp);
+                    // Written to the writer passed in, so it lands where the parent renders it.
+                    writer.Write(tmp);
                 }
             }
         }

@@ -55,6 +55,7 @@ public partial class RibbonItemBase : RibbonControl
     /// </summary>
     protected override void OnPreRender(EventArgs e)
     {
+        base.OnPreRender(e);
         div_item.Attributes["title"] = Tooltip;
         Image1.ImageUrl = ImageUrl;
     }

@@ -15,6 +15,14 @@
     {
         Result.Text = ((Control)sender).ID + " " + sender.GetType().BaseType.Name;
     }
+
+    // Renders through a captured writer, as a parent that edits its children's output does.
+    protected override void Render(HtmlTextWriter writer)
+    {
+        System.IO.StringWriter captured = new System.IO.StringWriter();
+        base.Render(new HtmlTextWriter(captured));
+        writer.Write(captured.ToString());
+    }
 </script>
 <!DOCTYPE html>
 <html>
