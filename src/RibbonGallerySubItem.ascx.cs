@@ -12,7 +12,7 @@ public partial class RibbonGallerySubItem : RibbonControl
     /// Stored so the getter returns the plain script, without the "; return false;" added to the
     /// attribute.
     /// </summary>
-    private string clientclick;
+    private string clientClick;
 
     public event EventHandler Click;
 
@@ -37,12 +37,12 @@ public partial class RibbonGallerySubItem : RibbonControl
     {
         get
         {
-            return clientclick;
+            return clientClick;
         }
         set
         {
             CheckDisposed();
-            clientclick = value;
+            clientClick = value;
             div_item.Attributes.Add("onclick", value + "; return false;");
         }
     }

@@ -14,7 +14,7 @@ public partial class RibbonItemBase : RibbonControl
     /// Kept separately because the attribute written below appends extra script and cannot be read
     /// back as the original value.
     /// </summary>
-    private string clientclick;
+    private string clientClick;
 
     public string ImageUrl { get; set; }
 
@@ -26,12 +26,12 @@ public partial class RibbonItemBase : RibbonControl
     {
         get
         {
-            return clientclick;
+            return clientClick;
         }
         set
         {
             CheckDisposed();
-            clientclick = value;
+            clientClick = value;
             div_item.Attributes.Add("onclick", value+"; return false;");
         }
     }
