@@ -95,12 +95,12 @@ public partial class RibbonColorPicker : RibbonControl
                 ms.Position = 0;
                 using (StreamReader sr = new StreamReader(ms))
                 {
-                    string tmp = sr.ReadToEnd();
+                    string markup = sr.ReadToEnd();
                     // Every "{ClientClick}" in the markup gets the client script; the value is
                     // inserted as-is, without encoding.
-                    tmp = tmp.Replace("{ClientClick}", clientClick);
+                    markup = markup.Replace("{ClientClick}", clientClick);
                     // Written to the writer passed in, so it lands where the parent renders it.
-                    writer.Write(tmp);
+                    writer.Write(markup);
                 }
             }
         }
