@@ -58,11 +58,6 @@ public partial class RibbonColorPicker : RibbonControl
         }
     }
 
-    public RibbonColorPicker()
-        : base()
-    {
-    }
-
     /// <summary>
     /// Visibility is taken from the flags on load, so they must be set before Load to take effect.
     /// </summary>

@@ -11,7 +11,6 @@ public class RibbonControl : UserControl
     /// write can reach the template controls.
     /// </summary>
     public RibbonControl()
-        : base()
     {
         this.Disposed += new EventHandler(RibbonControl_Disposed);
     }
